@@ -1,7 +1,6 @@
 using Microsoft.JScript;
 using Microsoft.JScript.Vsa;
 using System.Runtime.CompilerServices;
-using Microsoft.JScript.Expando;
 using System.Reflection;
 using JScriptImport = Microsoft.JScript.Import;
 
