@@ -1962,7 +1962,7 @@ public class obdaLinnsafe : Microsoft.JScript.INeedEngine
             return "";
         Microsoft.JScript.Equality Equality16 = Equality14;
         LateBinding10.obj = Microsoft.JScript.Convert.ToObject(strDate,((Microsoft.JScript.INeedEngine)this).GetEngine());
-        if(!Equality16.EvaluateEquality(LateBinding10.Call(new Object[]{"."},false,false,((Microsoft.JScript.INeedEngine)this).GetEngine()),-1))
+        if(Equality16.EvaluateEquality(LateBinding10.Call(new Object[]{"."},false,false,((Microsoft.JScript.INeedEngine)this).GetEngine()),-1))
         {
             LateBinding24.obj = Microsoft.JScript.Convert.ToObject(strDate,((Microsoft.JScript.INeedEngine)this).GetEngine());
             Microsoft.JScript.LateBinding LateBinding26 = LateBinding24;
@@ -1980,7 +1980,7 @@ public class obdaLinnsafe : Microsoft.JScript.INeedEngine
         else {
             Microsoft.JScript.Equality Equality44 = Equality42;
             LateBinding38.obj = Microsoft.JScript.Convert.ToObject(strDate,((Microsoft.JScript.INeedEngine)this).GetEngine());
-            if(!Equality44.EvaluateEquality(LateBinding38.Call(new Object[]{"+"},false,false,((Microsoft.JScript.INeedEngine)this).GetEngine()),-1))
+            if(Equality44.EvaluateEquality(LateBinding38.Call(new Object[]{"+"},false,false,((Microsoft.JScript.INeedEngine)this).GetEngine()),-1))
             {
                 LateBinding46.obj = Microsoft.JScript.Convert.ToObject(strDate,((Microsoft.JScript.INeedEngine)this).GetEngine());
                 Microsoft.JScript.LateBinding LateBinding48 = LateBinding46;
