@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
+using System.Text;
+using System.Text.RegularExpressions;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -11,6 +14,35 @@ namespace rdVbScriptTranslator
     /// </summary>
     public class rdVbScriptTranslator
     {
+        // VBScript's keywords that JavaScript writes otherwise.
+        private static readonly Dictionary<String, String> VbsKeywords = new Dictionary<String, String>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "And", "&&" }, { "Or", "||" }, { "Not", "!" }, { "Mod", "%" },
+            { "True", "true" }, { "False", "false" },
+            { "Nothing", "null" }, { "Null", "null" }, { "Empty", "null" },
+            { "Dim", "var" },
+        };
+
+        // VBScript's functions that may be named without parentheses, as this evaluator names them.
+        private static readonly Dictionary<String, String> VbsBareFunctions = new Dictionary<String, String>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "Date", "vbDate" }, { "Now", "Now" }, { "Time", "Time" }, { "Timer", "Timer" },
+        };
+
+        // VBScript's functions whose names JavaScript or this evaluator spell otherwise when called.
+        private static readonly Dictionary<String, String> VbsRenamedFunctions = new Dictionary<String, String>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "Round", "vbRound" }, { "Split", "vbSplit" }, { "String", "vbString" },
+        };
+
+        private static readonly Regex VbsAssignmentTarget = new Regex(@"^\s*[A-Za-z_]\w*\s*$");
+
+        // A string literal, left as it is, or one of JScript .NET's type annotations: after a var's
+        // name, after a function's parameter, or after a function's parameter list.
+        private static readonly Regex JScriptAnnotation = new Regex(
+            @"(""(?:[^""\\]|\\.)*""|'(?:[^'\\]|\\.)*')"
+            + @"|(?<=\bvar\s+[\w$]+|\bfunction\b[^(""']*\([^)""']*|\bfunction\b[^(""']*\([^)""']*\))\s*:\s*[\w.]+(?:\[\])*");
+
         // A date as VBScript shows it: the date alone at midnight, the time alone on day zero.
         private static Object Show(DateTime date)
         {
@@ -213,6 +245,101 @@ namespace rdVbScriptTranslator
         public Object ShowTime(Object strDate)
         {
             return Strings.FormatDateTime(Conversions.ToDate(strDate), DateFormat.LongTime);
+        }
+
+        // VBScript expressions and simple statements as JavaScript, string literals and comments aside.
+        public Object VbsToJs(Object strIn)
+        {
+            String text = Conversions.ToString(strIn);
+            var output = new StringBuilder();
+            int statementStart = 0;
+            int i = 0;
+            while (i < text.Length)
+            {
+                char c = text[i];
+                if (c == '"')
+                {
+                    output.Append('"');
+                    for (i++; i < text.Length; i++)
+                    {
+                        if (text[i] != '"')
+                            output.Append(text[i]);
+                        else if (i + 1 < text.Length && text[i + 1] == '"')
+                        {
+                            output.Append("\\\"");
+                            i++;
+                        }
+                        else
+                            break;
+                    }
+                    output.Append('"');
+                    i++;
+                }
+                else if (c == '\'')
+                {
+                    i = AppendComment(text, i + 1, output);
+                }
+                else if (Char.IsLetter(c) || c == '_')
+                {
+                    int start = i;
+                    while (i < text.Length && (Char.IsLetterOrDigit(text[i]) || text[i] == '_'))
+                        i++;
+                    String word = text.Substring(start, i - start);
+                    int next = i;
+                    while (next < text.Length && Char.IsWhiteSpace(text[next]) && text[next] != '\n')
+                        next++;
+                    bool called = next < text.Length && text[next] == '(';
+                    String replacement;
+                    if (String.Equals(word, "Rem", StringComparison.OrdinalIgnoreCase))
+                        i = AppendComment(text, i, output);
+                    else if (VbsKeywords.TryGetValue(word, out replacement))
+                        output.Append(replacement);
+                    else if (VbsBareFunctions.TryGetValue(word, out replacement))
+                        output.Append(replacement).Append(called ? "" : "()");
+                    else if (called && VbsRenamedFunctions.TryGetValue(word, out replacement))
+                        output.Append(replacement);
+                    else
+                        output.Append(word);
+                }
+                else
+                {
+                    String pair = i + 1 < text.Length ? text.Substring(i, 2) : "";
+                    if (pair == "<>" || pair == "<=" || pair == ">=")
+                    {
+                        output.Append(pair == "<>" ? "!=" : pair);
+                        i += 2;
+                        continue;
+                    }
+                    if (c == '=')
+                        output.Append(VbsAssignmentTarget.IsMatch(output.ToString(statementStart, output.Length - statementStart)) ? "=" : "==");
+                    else if (c == '&')
+                        output.Append('+');
+                    else if (c == ':')
+                        output.Append(';');
+                    else
+                        output.Append(c);
+                    i++;
+                    if (c == ':' || c == '\n')
+                        statementStart = output.Length;
+                }
+            }
+            return output.ToString();
+        }
+
+        // Appends the rest of the line from start as a JavaScript comment; returns where the line ends.
+        private static int AppendComment(String text, int start, StringBuilder output)
+        {
+            int end = text.IndexOf('\n', start);
+            if (end < 0)
+                end = text.Length;
+            output.Append("//").Append(text, start, end - start);
+            return end;
+        }
+
+        // JScript .NET code as standard JavaScript: its type annotations removed, string literals aside.
+        public Object ModernizeJScript(Object strIn)
+        {
+            return JScriptAnnotation.Replace(Conversions.ToString(strIn), match => match.Groups[1].Success ? match.Value : "");
         }
     }
 }
