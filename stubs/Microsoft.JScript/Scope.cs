@@ -31,7 +31,7 @@ namespace Microsoft.JScript
 
     public enum JSFunctionAttributeEnum
     {
-        HasStackFrame = 8,
+        HasStackFrame,
     }
 
     [AttributeUsage(AttributeTargets.Method)]
