@@ -75,7 +75,7 @@ public class obdaLinnsafe : Microsoft.JScript.INeedEngine
         Microsoft.JScript.Plus Plus10 = new Microsoft.JScript.Plus();
         Microsoft.JScript.LateBinding LateBinding12 = new Microsoft.JScript.LateBinding("toString");
         Microsoft.JScript.LateBinding LateBinding15 = LateBinding12;
-        LateBinding12.obj = Microsoft.JScript.Convert.ToObject(Plus10.EvaluatePlus(Microsoft.JScript.Convert.ToInt32(inVal),Relational4.EvaluateRelational(inVal,0)<0?(Object)(-1):(Object)(0)),Microsoft.JScript.Vsa.VsaEngine.CreateEngineWithType(typeof(obdaLinnsafe).TypeHandle));
+        LateBinding12.obj = Microsoft.JScript.Convert.ToObject(Plus10.EvaluatePlus(Microsoft.JScript.Convert.ToInt32(inVal),Relational4.EvaluateRelational(inVal,Microsoft.JScript.Convert.ToInt32(inVal))<0?(Object)(-1):(Object)(0)),Microsoft.JScript.Vsa.VsaEngine.CreateEngineWithType(typeof(obdaLinnsafe).TypeHandle));
         Object ret = LateBinding15.Call(new Object[]{},false,false,Microsoft.JScript.Vsa.VsaEngine.CreateEngineWithType(typeof(obdaLinnsafe).TypeHandle));
         return ret;
     }
@@ -1962,7 +1962,7 @@ public class obdaLinnsafe : Microsoft.JScript.INeedEngine
             return "";
         Microsoft.JScript.Equality Equality16 = Equality14;
         LateBinding10.obj = Microsoft.JScript.Convert.ToObject(strDate,((Microsoft.JScript.INeedEngine)this).GetEngine());
-        if(Equality16.EvaluateEquality(LateBinding10.Call(new Object[]{"."},false,false,((Microsoft.JScript.INeedEngine)this).GetEngine()),-1))
+        if(!Equality16.EvaluateEquality(LateBinding10.Call(new Object[]{"."},false,false,((Microsoft.JScript.INeedEngine)this).GetEngine()),-1))
         {
             LateBinding24.obj = Microsoft.JScript.Convert.ToObject(strDate,((Microsoft.JScript.INeedEngine)this).GetEngine());
             Microsoft.JScript.LateBinding LateBinding26 = LateBinding24;
@@ -1980,7 +1980,7 @@ public class obdaLinnsafe : Microsoft.JScript.INeedEngine
         else {
             Microsoft.JScript.Equality Equality44 = Equality42;
             LateBinding38.obj = Microsoft.JScript.Convert.ToObject(strDate,((Microsoft.JScript.INeedEngine)this).GetEngine());
-            if(Equality44.EvaluateEquality(LateBinding38.Call(new Object[]{"+"},false,false,((Microsoft.JScript.INeedEngine)this).GetEngine()),-1))
+            if(!Equality44.EvaluateEquality(LateBinding38.Call(new Object[]{"+"},false,false,((Microsoft.JScript.INeedEngine)this).GetEngine()),-1))
             {
                 LateBinding46.obj = Microsoft.JScript.Convert.ToObject(strDate,((Microsoft.JScript.INeedEngine)this).GetEngine());
                 Microsoft.JScript.LateBinding LateBinding48 = LateBinding46;

@@ -98,6 +98,8 @@ public class EvaluatorTests
     [Theory]
     [InlineData("Abs(-2)", "2")]
     [InlineData("Int(2.7)", "2")]
+    [InlineData("Int(-2)", "-2")]
+    [InlineData("Int(-2.7)", "-3")]
     [InlineData("Fix(-2.7)", "-2")]
     [InlineData("Sgn(-5)", "-1")]
     [InlineData("Sqr(16)", "4")]

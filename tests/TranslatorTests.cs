@@ -43,6 +43,8 @@ public class TranslatorTests
     [Theory]
     [InlineData("CXmlDate('2024-03-05T00:00:00')", "3/5/2024")]
     [InlineData("CXmlDate('2024-03-05T13:04:05-05:00')", "3/5/2024 1:04:05 PM")]
+    [InlineData("CXmlDate('2024-03-05T13:04:05.123')", "3/5/2024 1:04:05 PM")]
+    [InlineData("CXmlDate('2024-03-05T13:04:05+02:00')", "3/5/2024 1:04:05 PM")]
     [InlineData("CXmlDate('')", "")]
     public void ShowsXmlDatesWithoutTheirOffset(string expression, string expected)
     {

@@ -77,17 +77,14 @@ namespace Microsoft.JScript
 
     public class Equality
     {
-        private readonly int operatorToken;
-
         public Equality(int operatorToken)
         {
-            this.operatorToken = operatorToken;
         }
 
-        // Token 53 is ==, 54 is !=.
+        // JavaScript's == for every token: for != the compiled code applies ! itself.
         public bool EvaluateEquality(object v1, object v2)
         {
-            return JScriptEquals(v1, v2) == (operatorToken == 53);
+            return JScriptEquals(v1, v2);
         }
 
         public static bool JScriptEquals(object v1, object v2)
