@@ -34,10 +34,15 @@ public class TranslatorTests
     public void ReadsThePresent()
     {
         var before = DateTime.Now.AddSeconds(-1);
+        var now = DateTime.Parse(Host.Eval("Now()"));
+        var today = DateTime.Parse(Host.Eval("vbDate()"));
+        var time = DateTime.Parse(Host.Eval("Time()")).TimeOfDay;
+        var after = DateTime.Now;
 
-        Assert.InRange(DateTime.Parse(Host.Eval("Now()")), before, DateTime.Now);
-        Assert.Equal(DateTime.Today, DateTime.Parse(Host.Eval("vbDate()")));
-        Assert.InRange(DateTime.Parse(Host.Eval("Time()")).TimeOfDay, before.TimeOfDay, DateTime.Now.TimeOfDay);
+        Assert.InRange(now, before, after);
+        Assert.InRange(today, before.Date, after.Date);
+        // A run across midnight reads the time on the day it fell in.
+        Assert.InRange((time >= before.TimeOfDay ? before.Date : after.Date) + time, before, after);
     }
 
     [Theory]
