@@ -862,7 +862,7 @@ public class obdaLinnsafe : Microsoft.JScript.INeedEngine
         Microsoft.JScript.LateBinding LateBinding16 = LateBinding11;
         Microsoft.JScript.LateBinding LateBinding18 = LateBinding11;
         LateBinding2.obj = Microsoft.JScript.Convert.ToObject(strIn,Microsoft.JScript.Vsa.VsaEngine.CreateEngineWithType(typeof(obdaLinnsafe).TypeHandle));
-        strIn = LateBinding2.Call(new Object[]{"\"","\\\""},false,false,Microsoft.JScript.Vsa.VsaEngine.CreateEngineWithType(typeof(obdaLinnsafe).TypeHandle));
+        LateBinding2.Call(new Object[]{"\"","\\\""},false,false,Microsoft.JScript.Vsa.VsaEngine.CreateEngineWithType(typeof(obdaLinnsafe).TypeHandle));
         LateBinding9.obj = Microsoft.JScript.Convert.ToObject(strIn,Microsoft.JScript.Vsa.VsaEngine.CreateEngineWithType(typeof(obdaLinnsafe).TypeHandle));
         LateBinding18.obj = Microsoft.JScript.Convert.ToObject(LateBinding9.GetNonMissingValue(),Microsoft.JScript.Vsa.VsaEngine.CreateEngineWithType(typeof(obdaLinnsafe).TypeHandle));
         Object ret = LateBinding16.Call(new Object[]{},false,false,Microsoft.JScript.Vsa.VsaEngine.CreateEngineWithType(typeof(obdaLinnsafe).TypeHandle));
@@ -1784,7 +1784,7 @@ public class obdaLinnsafe : Microsoft.JScript.INeedEngine
        
             Microsoft.JScript.Relational Relational75 = Relational63;
             LateBinding58.obj = Microsoft.JScript.Convert.ToObject(rdScriptCode,((Microsoft.JScript.INeedEngine)this).GetEngine());
-            if(Relational75.EvaluateRelational(LateBinding58.Call(new Object[]{"function "+Microsoft.JScript.Convert.ToString(s,true)},false,false,((Microsoft.JScript.INeedEngine)this).GetEngine()),0)>0)
+            if(Relational75.EvaluateRelational(LateBinding58.Call(new Object[]{"function "+Microsoft.JScript.Convert.ToString(s,true)},false,false,((Microsoft.JScript.INeedEngine)this).GetEngine()),0)>=0)
             {
                 Microsoft.JScript.Equality Equality82 = Equality72;
                 LateBinding66.obj = Microsoft.JScript.Convert.ToObject(s,((Microsoft.JScript.INeedEngine)this).GetEngine());

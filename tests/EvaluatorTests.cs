@@ -14,6 +14,7 @@ public class EvaluatorTests
     public void UsesAddedCodeWhenTheExpressionAloneFails()
     {
         Assert.Equal("12", Host.Eval("triple(4)", "var k = 3; function triple(a) { return a * k; }"));
+        Assert.Equal("5", Host.Eval("five", "function five() { return 5; }"));
     }
 
     [Fact]
@@ -76,6 +77,7 @@ public class EvaluatorTests
     [InlineData("Chr(65)", "A")]
     [InlineData("Escape('a b')", "a%20b")]
     [InlineData("StrComp('a', 'b')", "-1")]
+    [InlineData("Len('a\"b')", "3")]
     public void ComputesStringFunctions(string expression, string expected)
     {
         Assert.Equal(expected, Host.Eval(expression));
